@@ -1,0 +1,7 @@
+using UnityEngine;
+
+/// <summary>
+/// Declares no members, so it holds no state or behavior.
+/// </summary>
+public class SocialPost_Binding {
+}
