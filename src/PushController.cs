@@ -53,5 +53,6 @@ public class PushController {
 	/// </summary>
 	/// <param name="iUserId">User identifier.</param>
 	public static void setiOSNotification(int iUserId){
+		_PushNotificationIOS(iUserId);
 	}
 }

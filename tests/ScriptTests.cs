@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Runtime.InteropServices;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -58,5 +59,14 @@ public class ScriptTests {
 		Assert.Equal("", Run(PushController.onEnableResume));
 		Run(() => PushController.setAndroidNotification(1));
 		Assert.Equal(Lines(Push + "viewOnResum(" + Activity + ")"), Run(PushController.onEnableResume));
+	}
+
+	[DllImport ("__Internal")]
+	static extern int _PushNotificationIOSLastUserId();
+
+	[Fact]
+	public void IosPushRegistersTheUserWithTheDevice(){
+		PushController.setiOSNotification(7);
+		Assert.Equal(7, _PushNotificationIOSLastUserId());
 	}
 }
