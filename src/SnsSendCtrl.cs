@@ -8,7 +8,6 @@ public class SnsSendCtrl{
 	/// </summary>
 	public static void TwitterPost(String pText){
 		#if UNITY_EDITOR
-        SnsPlugin.openTwitter(pText);
 		#else 
 		SnsPlugin.openTwitter(pText);
 		#endif
